@@ -1,0 +1,77 @@
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace WindowsApplication1.My
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		private static bool addedHandler;
+
+		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
+
+		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+		[DebuggerNonUserCode]
+		public MySettings()
+		{
+		}
+
+		[DebuggerNonUserCode]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		private static void AutoSaveSettings(object sender, EventArgs e)
+		{
+			if (global::WindowsApplication1.My.MyProject.Application.SaveMySettingsOnExit)
+			{
+				global::WindowsApplication1.My.MySettingsProperty.Settings.Save();
+			}
+		}
+
+		public static MySettings Default
+		{
+			get
+			{
+				bool flag = !addedHandler;
+				if (flag)
+				{
+					object obj = addedHandlerLockObject;
+					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+					lock (obj)
+					{
+						bool flag2 = !addedHandler;
+						if (flag2)
+						{
+							global::WindowsApplication1.My.MyProject.Application.Shutdown += AutoSaveSettings;
+							addedHandler = true;
+						}
+					}
+				}
+				return defaultInstance;
+			}
+		}
+	}
+}
+
+namespace WindowsApplication1.My
+{
+	[global::Microsoft.VisualBasic.HideModuleName]
+	[global::System.Diagnostics.DebuggerNonUserCode]
+	[global::Microsoft.VisualBasic.CompilerServices.StandardModule]
+	internal sealed class MySettingsProperty
+	{
+		[global::System.ComponentModel.Design.HelpKeyword("My.Settings")]
+		internal static MySettings Settings
+		{
+			get
+			{
+				return MySettings.Default;
+			}
+		}
+	}
+}
