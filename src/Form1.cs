@@ -7,7 +7,7 @@ namespace WindowsApplication1
 {
 	public partial class Form1 : Form
 	{
-		private static short ZSend;
+		private static int ZSend;
 		private static byte[] MyArray;
 
 		private void TextBox1_TextChanged(object sender, EventArgs e)
@@ -43,11 +43,11 @@ namespace WindowsApplication1
 			TextBox3.Focus();
 			try
 			{
-				// The checked cast throws for numbers outside -32768..32767. The catch below
-				// handles that like unparsable text.
-				ZSend = checked((short)Conversions.ToInteger(TextBox3.Text));
+				// Numbers outside 0..65534 throw. The catch below handles that like unparsable text.
+				ZSend = Conversions.ToInteger(TextBox3.Text);
 				// On a little-endian machine, 300 becomes the bytes 0x2C, 0x01, low byte first.
 				if (ZSend > -1 & ZSend < 65535) MyArray = BitConverter.GetBytes(ZSend);
+				else throw new OverflowException();
 			}
 			catch (Exception)
 			{

@@ -104,9 +104,12 @@ public class Form1Tests : IDisposable
 			form.Controls["TextBox3"].Text = "300";
 			Assert.Null(Click("Button2"));
 			Assert.Equal(new byte[] { 0x2C, 0x01 }, Read(device, 2));
-			form.Controls["TextBox3"].Text = "abc";
-			Assert.Equal("Falsche Eingabe!", Click("Button2"));
-			Assert.Equal(new byte[] { 0x2C, 0x01 }, Read(device, 2));
+			foreach (var bad in new[] { "abc", "-5" })
+			{
+				form.Controls["TextBox3"].Text = bad;
+				Assert.Equal("Falsche Eingabe!", Click("Button2"));
+				Assert.Equal(new byte[] { 0x2C, 0x01 }, Read(device, 2));
+			}
 		}
 	}
 
