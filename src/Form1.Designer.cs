@@ -24,8 +24,7 @@ namespace WindowsApplication1
 		{
 			try
 			{
-				bool flag = disposing && components != null;
-				if (flag)
+				if (disposing && components != null)
 				{
 					components.Dispose();
 				}

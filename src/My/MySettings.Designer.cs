@@ -1,10 +1,8 @@
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -16,7 +14,7 @@ namespace WindowsApplication1.My
 
 		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		[DebuggerNonUserCode]
 		public MySettings()
@@ -37,15 +35,11 @@ namespace WindowsApplication1.My
 		{
 			get
 			{
-				bool flag = !addedHandler;
-				if (flag)
+				if (!addedHandler)
 				{
-					object obj = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					lock (obj)
+					lock (addedHandlerLockObject)
 					{
-						bool flag2 = !addedHandler;
-						if (flag2)
+						if (!addedHandler)
 						{
 							global::WindowsApplication1.My.MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
