@@ -34,7 +34,7 @@ namespace WindowsApplication1
 				Interaction.MsgBox("Verbindung konnte nicht hergestellt werden!", MsgBoxStyle.OkOnly, null);
 				// A failed open leaves the port on COM1 at 9600 baud.
 				SerialPort1.PortName = "COM1";
-				SerialPort1.BaudRate = Conversions.ToInteger("9600");
+				SerialPort1.BaudRate = 9600;
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace WindowsApplication1
 				// Numbers outside 0..65534 throw. The catch below handles that like unparsable text.
 				ZSend = Conversions.ToInteger(TextBox3.Text);
 				// On a little-endian machine, 300 becomes the bytes 0x2C, 0x01, low byte first.
-				if (ZSend > -1 & ZSend < 65535) MyArray = BitConverter.GetBytes(ZSend);
+				if (ZSend > -1 && ZSend < 65535) MyArray = BitConverter.GetBytes(ZSend);
 				else throw new OverflowException();
 			}
 			catch (Exception)
