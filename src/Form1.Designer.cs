@@ -162,15 +162,15 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button1_Click;
+				EventHandler handler = Button1_Click;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -182,15 +182,15 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button2_Click;
+				EventHandler handler = Button2_Click;
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value2;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value2;
+					_Button2.Click += handler;
 				}
 			}
 		}
@@ -202,15 +202,15 @@ namespace WindowsApplication1
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = Button4_Click;
+				EventHandler handler = Button4_Click;
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value2;
+					_Button4.Click -= handler;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value2;
+					_Button4.Click += handler;
 				}
 			}
 		}
